@@ -1,0 +1,12 @@
+// Stands in for the SOOMLA Traceback plug-in's base class.
+namespace Soomla.Traceback.Integrations {
+
+	public abstract class NativeTracebackIntegration {
+		public abstract string GetIntegrationName();
+		public abstract string GetIntegrationDisplayName();
+		public abstract string GetIntegrationVersion();
+		public abstract string[] GetDependencies();
+		public abstract string GetiOSClassName();
+		public abstract string GetAndroidClassName();
+	}
+}
